@@ -1,0 +1,32 @@
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.DependencyInjection;
+using System;
+
+namespace Zalvotia.Ics.BeamManagement.Web;
+
+/// <summary>
+/// IScopedDependency makes ABP register each concrete subclass as a scoped service.
+/// </summary>
+public abstract class AbstractBeamInfoDetailWidgetComponentConfig<TComponent, TResource> :
+    IBeamInfoDetailWidgetComponentConfig,
+    IScopedDependency
+{
+    public Microsoft.Extensions.Localization.IStringLocalizer L;
+
+    public string DisplayName { get; set; }
+    public Type ComponentType { get; set; }
+
+
+    /// <summary>
+    /// TComponent fixes the rendered view component, and TResource picks the localization resource
+    /// that subclasses use for DisplayName.
+    /// </summary>
+    public AbstractBeamInfoDetailWidgetComponentConfig(IServiceProvider serviceProvider)
+    {
+        var localizerFactory = serviceProvider.GetRequiredService<Microsoft.Extensions.Localization.IStringLocalizerFactory>();
+        L = localizerFactory.Create<TResource>();
+        ComponentType = typeof(TComponent);
+    }
+
+    public abstract object GetComponentParams(Guid beamId);
+}
