@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Pages_BeamManagement_Infos_BeamInfo_Detail), @"mvc.1.0.razor-page", @"/Pages/BeamManagement/Infos/BeamInfo/Detail.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
@@ -16,10 +17,7 @@ namespace AspNetCoreGeneratedDocument
     using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Form;
     using Volo.Abp.AspNetCore.Mvc.UI.Theming;
     using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers;
-    using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Modal;
-    using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Card;
     using Volo.Abp.AspNetCore.Mvc.UI.Layout;
-    using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Button;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"f7baa20b72c7c2760ec38cbc232b61d9df6e0dba9c34f9c139935b6ed0ffb370", @"/Pages/BeamManagement/Infos/BeamInfo/Detail.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"12f2ecf13ffdd45d83b0198a52d2bd0972c59a17dc4da1c61d0a1974ddec9fda", @"/Pages/BeamManagement/Infos/BeamInfo/_ViewImports.cshtml")]
     #nullable restore

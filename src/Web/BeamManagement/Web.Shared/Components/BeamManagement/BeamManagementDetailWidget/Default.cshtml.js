@@ -1,0 +1,1 @@
+// The base widget only shows read-only fields: it needs no script of its own.

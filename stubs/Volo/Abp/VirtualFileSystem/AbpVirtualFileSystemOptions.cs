@@ -1,0 +1,15 @@
+// Stand-in for ABP's Volo.Abp.VirtualFileSystem: the modules' embedded files, served by AbpAspNetCoreMvcUiModule.
+using System.Collections.Generic;
+using Microsoft.Extensions.FileProviders;
+
+namespace Volo.Abp.VirtualFileSystem;
+
+public class AbpVirtualFileSystemOptions
+{
+    public VirtualFileSetList FileSets { get; } = new();
+}
+
+public class VirtualFileSetList : List<IFileProvider>
+{
+    public void AddEmbedded<T>() => Add(new EmbeddedFileProvider(typeof(T).Assembly));
+}
