@@ -12,7 +12,7 @@ public abstract class AbstractBeamInfoDetailWidgetComponentConfig<TComponent, TR
     IBeamInfoDetailWidgetComponentConfig,
     IScopedDependency
 {
-    public Microsoft.Extensions.Localization.IStringLocalizer L;
+    public IStringLocalizer L;
 
     public string DisplayName { get; set; }
     public Type ComponentType { get; set; }
@@ -24,7 +24,7 @@ public abstract class AbstractBeamInfoDetailWidgetComponentConfig<TComponent, TR
     /// </summary>
     public AbstractBeamInfoDetailWidgetComponentConfig(IServiceProvider serviceProvider)
     {
-        var localizerFactory = serviceProvider.GetRequiredService<Microsoft.Extensions.Localization.IStringLocalizerFactory>();
+        var localizerFactory = serviceProvider.GetRequiredService<IStringLocalizerFactory>();
         L = localizerFactory.Create<TResource>();
         ComponentType = typeof(TComponent);
     }
