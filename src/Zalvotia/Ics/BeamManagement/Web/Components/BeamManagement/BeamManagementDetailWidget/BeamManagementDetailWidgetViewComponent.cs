@@ -25,7 +25,7 @@ public class BeamManagementDetailWidgetViewComponent : AbpViewComponent
         var beamInfoExtraPropertieList = (await _service.GetExtraPropertieListAsync()).Items.ToList();
 
         var dto = await _service.GetAsync(beamId);
-        var vm = base.ObjectMapper.Map<BeamInfoDto, DetailBeamInfoViewModel>(dto);
+        var vm = ObjectMapper.Map<BeamInfoDto, DetailBeamInfoViewModel>(dto);
 
         // Make sure every configured extra property exists on the view model
         foreach (var item in beamInfoExtraPropertieList)
